@@ -7,7 +7,7 @@ using UnityEngine;
 var fields = typeof(GameController.TracksData).GetFields();
 var player = new PlayerControl();
 var game = new GameController { trackData = new GameController.TracksData[2] };
-for (var i = 0; i < 2; i++)
+for (var i = 0; i < game.trackData.Length; i++)
 {
     game.trackData[i] = new GameController.TracksData();
     foreach (var field in fields)

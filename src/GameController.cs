@@ -11,7 +11,7 @@ public class GameController : MonoBehaviour
     public TracksData[] trackData = new TracksData[1];
     void Start()
     {
-        _player = FindObjectOfType(typeof(PlayerControl)) ? FindObjectOfType(typeof(PlayerControl)) as PlayerControl : null;
+        _player = FindObjectOfType(typeof(PlayerControl)) as PlayerControl;
         TrackSelector(MenuManager.ins.trackIndex);
     }
     /// <summary>

@@ -7,7 +7,6 @@ public class Object
     public string name;
     public Object() => scene.Add(this);
     public static Object FindObjectOfType(System.Type type) => scene.Find(type.IsInstanceOfType);
-    public static implicit operator bool(Object o) => o != null;
 }
 
 public class MonoBehaviour : Object { }
